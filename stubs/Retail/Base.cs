@@ -206,11 +206,11 @@ namespace Retail.Component.Base
 
             foreach (DataRow row in table.Rows)
             {
-                object[] values = shown.ConvertAll(column => table.Columns.Contains(column.FieldName) ? row[column.FieldName] : null).ToArray();
+                object[] values = shown.ConvertAll(column => Value(row, column.FieldName)).ToArray();
                 DataGridViewRow gridRow = grid.Rows[grid.Rows.Add(values)];
                 foreach (KeyValuePair<BandedGridColumn, string> condition in view.GroupConditions)
                 {
-                    if (table.Columns.Contains(condition.Key.FieldName) && Util.ConvertUtil.Instance.ToString(row[condition.Key.FieldName]) == condition.Value)
+                    if (Util.ConvertUtil.Instance.ToString(Value(row, condition.Key.FieldName)) == condition.Value)
                         gridRow.DefaultCellStyle.BackColor = MarkedRowColor;
                 }
             }
@@ -222,12 +222,18 @@ namespace Retail.Component.Base
                 decimal sum = 0;
                 foreach (DataRow row in table.Rows)
                 {
-                    if (table.Columns.Contains(total.Key.FieldName) && row[total.Key.FieldName] != DBNull.Value)
-                        sum += Convert.ToDecimal(row[total.Key.FieldName]);
+                    object value = Value(row, total.Key.FieldName);
+                    if (value != DBNull.Value) sum += Convert.ToDecimal(value);
                 }
                 totals.Add(total.Key.Caption + " " + string.Format(total.Value, sum));
             }
             footer.Text = string.Join("    ", totals);
+        }
+
+        // The row's value of the field, or null where the table has no such column.
+        private static object Value(DataRow row, string field)
+        {
+            return row.Table.Columns.Contains(field) ? row[field] : null;
         }
     }
 }
