@@ -32,11 +32,11 @@ namespace Addon.Report
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmDuzonLinkReport));
             this.uLayoutTable1 = new Retail.Component.Base.ULayoutTable(this.components);
             this.ucCommandBarExt1 = new Retail.Component.Extend.ucCommandBarExt();
-            this.object_122ce74d_cd4e_45da_9d46_cf821cfd5247 = new Retail.Component.Base.ULayoutTable(this.components);
+            this.uLayoutTableCommandBar = new Retail.Component.Base.ULayoutTable(this.components);
             this.uGroupBox1 = new Retail.Component.Base.UGroupBox(this.components);
             this.uLayoutTable2 = new Retail.Component.Base.ULayoutTable(this.components);
             this.ucDateBetween1 = new Retail.Component.Extend.ucDateBetween();
-            this.object_08341750_794a_44e5_927d_1d22e917619a = new Retail.Component.Base.ULayoutTable(this.components);
+            this.uLayoutTableDateBetween = new Retail.Component.Base.ULayoutTable(this.components);
             this.uLabel1 = new Retail.Component.Base.ULabel(this.components);
             this.txtInCode = new Retail.Component.Base.UTextBox(this.components);
             this.gridDuzonLinkReport = new Retail.Component.Base.UGridControl(this.components);
@@ -105,7 +105,7 @@ namespace Addon.Report
             this.ucCommandBarExt1.Appearance.Options.UseFont = true;
             this.ucCommandBarExt1.BarBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.ucCommandBarExt1.ButtonBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.None;
-            this.ucCommandBarExt1.Controls.Add(this.object_122ce74d_cd4e_45da_9d46_cf821cfd5247);
+            this.ucCommandBarExt1.Controls.Add(this.uLayoutTableCommandBar);
             this.ucCommandBarExt1.DeleteButtonLanguageCode = "2154";
             this.ucCommandBarExt1.DeleteButtonText = "Delete(&D)";
             this.ucCommandBarExt1.DeleteButtonVisible = false;
@@ -157,27 +157,27 @@ namespace Addon.Report
             this.ucCommandBarExt1.UserButton4Text = "uButton2";
             this.ucCommandBarExt1.UserButton4Visible = false;
             // 
-            // object_122ce74d_cd4e_45da_9d46_cf821cfd5247
+            // uLayoutTableCommandBar
             // 
-            this.object_122ce74d_cd4e_45da_9d46_cf821cfd5247.CausesValidation = false;
-            this.object_122ce74d_cd4e_45da_9d46_cf821cfd5247.ColumnCount = 3;
-            this.object_122ce74d_cd4e_45da_9d46_cf821cfd5247.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 150F));
-            this.object_122ce74d_cd4e_45da_9d46_cf821cfd5247.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.object_122ce74d_cd4e_45da_9d46_cf821cfd5247.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 99F));
-            this.object_122ce74d_cd4e_45da_9d46_cf821cfd5247.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 20F));
-            this.object_122ce74d_cd4e_45da_9d46_cf821cfd5247.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.object_122ce74d_cd4e_45da_9d46_cf821cfd5247.IsDock = true;
-            this.object_122ce74d_cd4e_45da_9d46_cf821cfd5247.IsInitiate = true;
-            this.object_122ce74d_cd4e_45da_9d46_cf821cfd5247.Location = new System.Drawing.Point(0, 0);
-            this.object_122ce74d_cd4e_45da_9d46_cf821cfd5247.Margin = new System.Windows.Forms.Padding(0);
-            this.object_122ce74d_cd4e_45da_9d46_cf821cfd5247.Name = "object_122ce74d_cd4e_45da_9d46_cf821cfd5247";
-            this.object_122ce74d_cd4e_45da_9d46_cf821cfd5247.RowCount = 1;
-            this.object_122ce74d_cd4e_45da_9d46_cf821cfd5247.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 36F));
-            this.object_122ce74d_cd4e_45da_9d46_cf821cfd5247.Size = new System.Drawing.Size(1016, 36);
-            this.object_122ce74d_cd4e_45da_9d46_cf821cfd5247.TabIndex = 5;
-            this.object_122ce74d_cd4e_45da_9d46_cf821cfd5247.TagExtend = null;
-            this.object_122ce74d_cd4e_45da_9d46_cf821cfd5247.TagInfomation1 = null;
-            this.object_122ce74d_cd4e_45da_9d46_cf821cfd5247.TagInfomation2 = null;
+            this.uLayoutTableCommandBar.CausesValidation = false;
+            this.uLayoutTableCommandBar.ColumnCount = 3;
+            this.uLayoutTableCommandBar.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 150F));
+            this.uLayoutTableCommandBar.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.uLayoutTableCommandBar.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 99F));
+            this.uLayoutTableCommandBar.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.uLayoutTableCommandBar.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uLayoutTableCommandBar.IsDock = true;
+            this.uLayoutTableCommandBar.IsInitiate = true;
+            this.uLayoutTableCommandBar.Location = new System.Drawing.Point(0, 0);
+            this.uLayoutTableCommandBar.Margin = new System.Windows.Forms.Padding(0);
+            this.uLayoutTableCommandBar.Name = "uLayoutTableCommandBar";
+            this.uLayoutTableCommandBar.RowCount = 1;
+            this.uLayoutTableCommandBar.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 36F));
+            this.uLayoutTableCommandBar.Size = new System.Drawing.Size(1016, 36);
+            this.uLayoutTableCommandBar.TabIndex = 5;
+            this.uLayoutTableCommandBar.TagExtend = null;
+            this.uLayoutTableCommandBar.TagInfomation1 = null;
+            this.uLayoutTableCommandBar.TagInfomation2 = null;
             // 
             // uGroupBox1
             // 
@@ -223,7 +223,7 @@ namespace Addon.Report
             // 
             // ucDateBetween1
             // 
-            this.ucDateBetween1.Controls.Add(this.object_08341750_794a_44e5_927d_1d22e917619a);
+            this.ucDateBetween1.Controls.Add(this.uLayoutTableDateBetween);
             this.ucDateBetween1.DateBetween = Retail.Object.E_DateBetween.전월;
             this.ucDateBetween1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ucDateBetween1.Font = new System.Drawing.Font("Tahoma", 8.25F);
@@ -236,29 +236,29 @@ namespace Addon.Report
             this.ucDateBetween1.Size = new System.Drawing.Size(349, 30);
             this.ucDateBetween1.TabIndex = 0;
             // 
-            // object_08341750_794a_44e5_927d_1d22e917619a
+            // uLayoutTableDateBetween
             // 
-            this.object_08341750_794a_44e5_927d_1d22e917619a.CausesValidation = false;
-            this.object_08341750_794a_44e5_927d_1d22e917619a.ColumnCount = 5;
-            this.object_08341750_794a_44e5_927d_1d22e917619a.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 150F));
-            this.object_08341750_794a_44e5_927d_1d22e917619a.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.object_08341750_794a_44e5_927d_1d22e917619a.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 17F));
-            this.object_08341750_794a_44e5_927d_1d22e917619a.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.object_08341750_794a_44e5_927d_1d22e917619a.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.object_08341750_794a_44e5_927d_1d22e917619a.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.object_08341750_794a_44e5_927d_1d22e917619a.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.object_08341750_794a_44e5_927d_1d22e917619a.IsDock = true;
-            this.object_08341750_794a_44e5_927d_1d22e917619a.IsInitiate = true;
-            this.object_08341750_794a_44e5_927d_1d22e917619a.Location = new System.Drawing.Point(0, 0);
-            this.object_08341750_794a_44e5_927d_1d22e917619a.Margin = new System.Windows.Forms.Padding(3, 0, 3, 0);
-            this.object_08341750_794a_44e5_927d_1d22e917619a.Name = "object_08341750_794a_44e5_927d_1d22e917619a";
-            this.object_08341750_794a_44e5_927d_1d22e917619a.RowCount = 1;
-            this.object_08341750_794a_44e5_927d_1d22e917619a.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.object_08341750_794a_44e5_927d_1d22e917619a.Size = new System.Drawing.Size(349, 30);
-            this.object_08341750_794a_44e5_927d_1d22e917619a.TabIndex = 0;
-            this.object_08341750_794a_44e5_927d_1d22e917619a.TagExtend = null;
-            this.object_08341750_794a_44e5_927d_1d22e917619a.TagInfomation1 = null;
-            this.object_08341750_794a_44e5_927d_1d22e917619a.TagInfomation2 = null;
+            this.uLayoutTableDateBetween.CausesValidation = false;
+            this.uLayoutTableDateBetween.ColumnCount = 5;
+            this.uLayoutTableDateBetween.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 150F));
+            this.uLayoutTableDateBetween.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.uLayoutTableDateBetween.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 17F));
+            this.uLayoutTableDateBetween.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.uLayoutTableDateBetween.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.uLayoutTableDateBetween.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.uLayoutTableDateBetween.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.uLayoutTableDateBetween.IsDock = true;
+            this.uLayoutTableDateBetween.IsInitiate = true;
+            this.uLayoutTableDateBetween.Location = new System.Drawing.Point(0, 0);
+            this.uLayoutTableDateBetween.Margin = new System.Windows.Forms.Padding(3, 0, 3, 0);
+            this.uLayoutTableDateBetween.Name = "uLayoutTableDateBetween";
+            this.uLayoutTableDateBetween.RowCount = 1;
+            this.uLayoutTableDateBetween.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.uLayoutTableDateBetween.Size = new System.Drawing.Size(349, 30);
+            this.uLayoutTableDateBetween.TabIndex = 0;
+            this.uLayoutTableDateBetween.TagExtend = null;
+            this.uLayoutTableDateBetween.TagInfomation1 = null;
+            this.uLayoutTableDateBetween.TagInfomation2 = null;
             // 
             // uLabel1
             // 
@@ -734,14 +734,14 @@ namespace Addon.Report
         #endregion
         private Retail.Component.Base.ULayoutTable uLayoutTable1;
         private Retail.Component.Extend.ucCommandBarExt ucCommandBarExt1;
-        private Retail.Component.Base.ULayoutTable object_122ce74d_cd4e_45da_9d46_cf821cfd5247;
+        private Retail.Component.Base.ULayoutTable uLayoutTableCommandBar;
         private Retail.Component.Base.UGroupBox uGroupBox1;
         private Retail.Component.Base.ULayoutTable uLayoutTable2;
         private Retail.Component.Base.UGridControl gridDuzonLinkReport;
         private Retail.Component.Base.UGridView gvDuzonLinkReport;
         private DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand1;
         private Retail.Component.Extend.ucDateBetween ucDateBetween1;
-        private Retail.Component.Base.ULayoutTable object_08341750_794a_44e5_927d_1d22e917619a;
+        private Retail.Component.Base.ULayoutTable uLayoutTableDateBetween;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colDESC1;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colDESC2;
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn colInOutType;
