@@ -72,7 +72,7 @@ namespace Addon.Report
         #endregion
 
         #region Private Method
-        private void RefrashData()
+        private void RefreshData()
         {
             try
             {
@@ -131,7 +131,7 @@ namespace Addon.Report
         {
             try
             {
-                RefrashData();
+                RefreshData();
             }
             catch(Exception ex)
             {
